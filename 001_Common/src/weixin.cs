@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Web.Script.Serialization;
+using System.Windows.Forms;
+
+namespace Common
+{
+    //微信交互类
+    public class weixin
+    {
+        /// <summary>
+        /// IIS::Http协议的post方法
+        /// </summary>
+        /// <param name="Url"></param>
+        /// <param name="postDataStr"></param>
+        /// <returns></returns>
+        public static string HttpPost(string Url, string postDataStr)
+        {
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url);
+            request.Method = "POST";
+            request.ContentType = "application/json;charset=UTF-8";
+            Byte[] postData = System.Text.Encoding.UTF8.GetBytes(postDataStr);
+            request.ContentLength = postData.Length;
+            Stream outstream = request.GetRequestStream();
+            outstream.Write(postData, 0, postData.Length);
+            outstream.Close();
+            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            StreamReader reader = new StreamReader(response.GetResponseStream());
+            string retString = reader.ReadToEnd(); ;
+            response.Close();
+            return retString;
+        }
+        /// <summary>
+        /// IIS::Http协议的get方法
+        /// </summary>
+        /// <param name="Url"></param>
+        /// <param name="postDataStr"></param>
+        /// <returns></returns>
+        public static string HttpGet(string Url, string postDataStr)
+        {
+            try
+            {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url);
+                request.Method = "GET";
+                request.ContentType = "application/json;charset=UTF-8";
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                StreamReader reader = new StreamReader(response.GetResponseStream());
+                string retString = reader.ReadToEnd(); ;
+                response.Close();
+                reader.Close();
+                return retString;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
+                return e.Message;
+            }
+        }
+
+        JavaScriptSerializer JsonHelper = new JavaScriptSerializer();
+        private string AppID;
+        private string AppSecret;
+
+        /// <summary>
+        /// 获取微信AccessToken
+        /// </summary>
+        /// <returns></returns>
+        public string GetLatestAccess_token()
+        {          
+            return "";
+        }
+    }
+}
