@@ -7,10 +7,15 @@ namespace Common
     public static class controlPermission
     {
         /// <summary>
-        /// Does nothing: toolStrip is left unchanged and str is never read.
+        /// Shows each item of toolStrip whose Text is one of the ','-separated entries of str, and hides the others.
         /// </summary>
         public static void mainButtonShow(String str, ToolStrip toolStrip)
         {
+            string[] permissions = stringDispose.StrSpit(str, ',');
+            foreach (ToolStripItem item in toolStrip.Items)
+            {
+                item.Visible = Array.IndexOf(permissions, item.Text) >= 0;
+            }
         }
     }
 }

@@ -5,11 +5,11 @@ namespace Common
     public static class stringDispose
     {
         /// <summary>
-        /// Always returns null for any txt and cr, so callers must check.
+        /// Returns the pieces of txt between the cr characters, empty pieces left out.
         /// </summary>
         public static string[] StrSpit(String txt,Char cr)
         {
-            return null;
+            return txt.Split(new Char[] { cr }, StringSplitOptions.RemoveEmptyEntries);
         }
     }
 }

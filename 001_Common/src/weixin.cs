@@ -9,6 +9,9 @@ namespace Common
     //微信交互类
     public class weixin
     {
+        //微信接口地址
+        public static string Api = "https://api.weixin.qq.com";
+
         /// <summary>
         /// IIS::Http协议的post方法
         /// </summary>
@@ -67,8 +70,12 @@ namespace Common
         /// </summary>
         /// <returns></returns>
         public string GetLatestAccess_token()
-        {          
-            return "";
+        {
+            AppID = user.information_AppID;
+            AppSecret = user.information_AppSecret;
+            string json = HttpGet(Api + "/cgi-bin/token?grant_type=client_credential&appid=" + AppID + "&secret=" + AppSecret, "");
+            ModelForAccess_token token = JsonHelper.Deserialize<ModelForAccess_token>(json);
+            return token.access_token ?? "";
         }
     }
 }

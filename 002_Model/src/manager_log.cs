@@ -1,4 +1,5 @@
 using DBase;
+using MySqlConnector;
 
 namespace Model
 {
@@ -8,6 +9,8 @@ namespace Model
 
         public static void add(string userName, string content)
         {
+            DbHelper.ExecuteSql("insert into manager_log(userName, content) values(@userName, @content)",
+                new MySqlParameter("@userName", userName), new MySqlParameter("@content", content));
         }
         #endregion
     }

@@ -1,0 +1,7 @@
+namespace Common
+{
+    //任务修理内容
+    public class RenwuxiulineirongInformation
+    {
+    }
+}
