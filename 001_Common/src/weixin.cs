@@ -25,14 +25,16 @@ namespace Common
             request.ContentType = "application/json;charset=UTF-8";
             Byte[] postData = System.Text.Encoding.UTF8.GetBytes(postDataStr);
             request.ContentLength = postData.Length;
-            Stream outstream = request.GetRequestStream();
-            outstream.Write(postData, 0, postData.Length);
-            outstream.Close();
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            StreamReader reader = new StreamReader(response.GetResponseStream());
-            string retString = reader.ReadToEnd(); ;
-            response.Close();
-            return retString;
+            using (Stream outstream = request.GetRequestStream())
+            {
+                outstream.Write(postData, 0, postData.Length);
+            }
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+            {
+                string retString = reader.ReadToEnd(); ;
+                return retString;
+            }
         }
         /// <summary>
         /// IIS::Http协议的get方法
@@ -47,17 +49,17 @@ namespace Common
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url);
                 request.Method = "GET";
                 request.ContentType = "application/json;charset=UTF-8";
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                StreamReader reader = new StreamReader(response.GetResponseStream());
-                string retString = reader.ReadToEnd(); ;
-                response.Close();
-                reader.Close();
-                return retString;
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                {
+                    string retString = reader.ReadToEnd(); ;
+                    return retString;
+                }
             }
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
-                return e.Message;
+                return "";
             }
         }
 
@@ -75,7 +77,7 @@ namespace Common
             AppSecret = user.information_AppSecret;
             string json = HttpGet(Api + "/cgi-bin/token?grant_type=client_credential&appid=" + AppID + "&secret=" + AppSecret, "");
             ModelForAccess_token token = JsonHelper.Deserialize<ModelForAccess_token>(json);
-            return token.access_token ?? "";
+            return token?.access_token ?? "";
         }
     }
 }
