@@ -10,7 +10,7 @@ mysqladmin ping >/dev/null 2>&1 || service mariadb start
 mysql -e "CREATE DATABASE IF NOT EXISTS security CHARACTER SET utf8mb4;
   CREATE USER IF NOT EXISTS 'security'@'localhost' IDENTIFIED BY 'security';
   GRANT ALL ON security.* TO 'security'@'localhost';"
-mysql security < 002_Model/sql/security.sql
+mysql security < Model/sql/security.sql
 
 python3 stubs/weixin.py 18080 wxtestappid wxtestsecret &
 stub=$!

@@ -4,7 +4,7 @@ using Model;
 using MySqlConnector;
 using Xunit;
 
-// Needs the MariaDB database that test.sh sets up from 002_Model/sql/security.sql.
+// Needs the MariaDB database that test.sh sets up from Model/sql/security.sql.
 public class ModelTests
 {
     static object[] ReadRow(string sql, string content)
