@@ -34,10 +34,7 @@ namespace Common
         /// <returns></returns>
         public static String GetWildcardValue(String wildcard)
         {
-            String value = wildcard;
-            SystemFunction.sqlhellp Vsqlhellp = new SystemFunction.sqlhellp();
-            value = Vsqlhellp.ReplaceKeyword(value);
-            return value;
+            return new SystemFunction.sqlhellp().ReplaceKeyword(wildcard);
         }
         /// <summary>
         /// 替换通配符值
@@ -46,10 +43,7 @@ namespace Common
         /// <returns></returns>
         public static String replaceWildcardValue(String wildcard)
         {
-            String value = wildcard;
-            SystemFunction.sqlhellp Vsqlhellp = new SystemFunction.sqlhellp();
-            value = Vsqlhellp.ReplaceKeyword(value);
-            return value;
+            return new SystemFunction.sqlhellp().ReplaceKeyword(wildcard);
         }
     }
 }

@@ -32,8 +32,7 @@ namespace Common
             using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
             using (StreamReader reader = new StreamReader(response.GetResponseStream()))
             {
-                string retString = reader.ReadToEnd(); ;
-                return retString;
+                return reader.ReadToEnd();
             }
         }
         /// <summary>
@@ -52,8 +51,7 @@ namespace Common
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 using (StreamReader reader = new StreamReader(response.GetResponseStream()))
                 {
-                    string retString = reader.ReadToEnd(); ;
-                    return retString;
+                    return reader.ReadToEnd();
                 }
             }
             catch (Exception e)
